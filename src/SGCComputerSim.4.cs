@@ -479,133 +479,7 @@ namespace Graphic
 					// From here on, every counter, coordinate, colour and flag is restored to its
 					// startup value. EHCounter returns to -6 and RCounter to -8, so the next
 					// engage and ring start with the same lead-in ticks.
-					Symbol1 = -1;
-					Symbol2 = -1;
-					Symbol3 = -1;
-					Symbol4 = -1;
-					Symbol5 = -1;
-					Symbol6 = -1;
-					Symbol7 = -1;
-
-					Chevron7TopXValue = 502;
-					Chevron7TopYValue = 87;
-					Chevron7BottemXValue = 483;
-					Chevron7BottemYValue = 94;
-
-					BlipHeight = 99;
-					BlipWidth = 99;
-
-					S1Font = 66;
-					S2Font = 66;
-					S3Font = 66;
-					S4Font = 66;
-					S5Font = 66;
-					S6Font = 66;
-					S7Font = 66;
-					S8Font = 66;
-
-					SV1XValue = 458;
-					SV1YValue = 105;
-					SV2XValue = 458;
-					SV2YValue = 105;
-					SV3XValue = 458;
-					SV3YValue = 105;
-					SV4XValue = 458;
-					SV4YValue = 105;
-					SV5XValue = 458;
-					SV5YValue = 105;
-					SV6XValue = 458;
-					SV6YValue = 105;
-					SV7XValue = 458;
-					SV7YValue = 105;
-					SV8XValue = 458;
-					SV8YValue = 105;
-
-					LowerBoxYValue = 200;
-
-					B1Y = 403;
-					B2Y = 800;
-					B3Y = 800;
-					B4Y = 800;
-					B5Y = 800;
-					B6Y = 800;
-					B7Y = 800;
-					B8Y = 800;
-					B9Y = 800;
-					B10Y = 800;
-					B11Y = 800;
-					B12Y = 800;
-
-					RCounter = -8;
-					C7MCounter = 0;
-					LitCounter = 0;
-
-					S1Counter = 0;
-					S2Counter = 0;
-					S3Counter = 0;
-					S4Counter = 0;
-					S5Counter = 0;
-					S6Counter = 0;
-					S7Counter = 0;
-					S8Counter = 0;
-
-					IncomingCounter = 0;
-					BlipCounter = 0;
-					BCounter = -12;
-					EHCounter = -6;
-					BoxCounter = 0;
-					CurrentRing = 0;
-
-					InfoBoxMsg = 1;
-					Text1A = 1;
-					Text1B = 1;
-					Text2A = 1;
-					Text2B = 1;
-					SignalCoverWidth = 460;
-					WormholePic = 0;
-
-					TMI = 0;
-					UMI = 0;
-					TSI = 0;
-					USI = 0;
-					TUSI = 0;
-					ShutdownCounter = 0;
-
-					LineBand1C1.Color = Color.FromArgb(20,31,31);
-					LineBand2C1.Color = Color.FromArgb(102,153,153);
-					LineBand3C1.Color = Color.FromArgb(82,122,122);
-
-					LineBand1C2.Color = Color.FromArgb(20,31,31);
-					LineBand2C2.Color = Color.FromArgb(102,153,153);
-					LineBand3C2.Color = Color.FromArgb(82,122,122);
-
-					LineBand1C3.Color = Color.FromArgb(20,31,31);
-					LineBand2C3.Color = Color.FromArgb(102,153,153);
-					LineBand3C3.Color = Color.FromArgb(82,122,122);
-
-					LineBand1C4.Color = Color.FromArgb(20,31,31);
-					LineBand2C4.Color = Color.FromArgb(102,153,153);
-					LineBand3C4.Color = Color.FromArgb(82,122,122);
-
-					LineBand1C5.Color = Color.FromArgb(20,31,31);
-					LineBand2C5.Color = Color.FromArgb(102,153,153);
-					LineBand3C5.Color = Color.FromArgb(82,122,122);
-
-					LineBand1C6.Color = Color.FromArgb(20,31,31);
-					LineBand2C6.Color = Color.FromArgb(102,153,153);
-					LineBand3C6.Color = Color.FromArgb(82,122,122);
-
-					LineBand1C7.Color = Color.FromArgb(20,31,31);
-					LineBand2C7.Color = Color.FromArgb(102,153,153);
-					LineBand3C7.Color = Color.FromArgb(82,122,122);
-
-					LineBand1C7B.Color = Color.FromArgb(20,31,31);
-					LineBand2C7B.Color = Color.FromArgb(102,153,153);
-					LineBand3C7B.Color = Color.FromArgb(82,122,122);
-
-					LineBand1C8.Color = Color.FromArgb(20,31,31);
-					LineBand2C8.Color = Color.FromArgb(102,153,153);
-					LineBand3C8.Color = Color.FromArgb(82,122,122);
+					StartupValues();
 
 					flagDialOut = false;
 					flagRing = true;
@@ -683,6 +557,141 @@ namespace Graphic
 				}
 			
 		} //Shutdown Wormhole
+
+		/// <summary>
+		/// Sets the counters, coordinates and colours to the values that the console starts with;
+		/// the constructor and the Shutdown handler both call it.
+		/// </summary>
+		private void StartupValues()
+		{
+			Symbol1 = -1;
+			Symbol2 = -1;
+			Symbol3 = -1;
+			Symbol4 = -1;
+			Symbol5 = -1;
+			Symbol6 = -1;
+			Symbol7 = -1;
+
+			Chevron7TopXValue = 502;
+			Chevron7TopYValue = 87;
+			Chevron7BottemXValue = 483;
+			Chevron7BottemYValue = 94;
+
+			BlipHeight = 99;
+			BlipWidth = 99;
+
+			S1Font = 66;
+			S2Font = 66;
+			S3Font = 66;
+			S4Font = 66;
+			S5Font = 66;
+			S6Font = 66;
+			S7Font = 66;
+			S8Font = 66;
+
+			SV1XValue = 458;
+			SV1YValue = 105;
+			SV2XValue = 458;
+			SV2YValue = 105;
+			SV3XValue = 458;
+			SV3YValue = 105;
+			SV4XValue = 458;
+			SV4YValue = 105;
+			SV5XValue = 458;
+			SV5YValue = 105;
+			SV6XValue = 458;
+			SV6YValue = 105;
+			SV7XValue = 458;
+			SV7YValue = 105;
+			SV8XValue = 458;
+			SV8YValue = 105;
+
+			LowerBoxYValue = 200;
+
+			B1Y = 403;
+			B2Y = 800;
+			B3Y = 800;
+			B4Y = 800;
+			B5Y = 800;
+			B6Y = 800;
+			B7Y = 800;
+			B8Y = 800;
+			B9Y = 800;
+			B10Y = 800;
+			B11Y = 800;
+			B12Y = 800;
+
+			RCounter = -8;
+			C7MCounter = 0;
+			LitCounter = 0;
+
+			S1Counter = 0;
+			S2Counter = 0;
+			S3Counter = 0;
+			S4Counter = 0;
+			S5Counter = 0;
+			S6Counter = 0;
+			S7Counter = 0;
+			S8Counter = 0;
+
+			IncomingCounter = 0;
+			BlipCounter = 0;
+			BCounter = -12;
+			EHCounter = -6;
+			BoxCounter = 0;
+			CurrentRing = 0;
+
+			InfoBoxMsg = 1;
+			Text1A = 1;
+			Text1B = 1;
+			Text2A = 1;
+			Text2B = 1;
+			SignalCoverWidth = 460;
+			WormholePic = 0;
+
+			TMI = 0;
+			UMI = 0;
+			TSI = 0;
+			USI = 0;
+			TUSI = 0;
+			ShutdownCounter = 0;
+
+			LineBand1C1.Color = Color.FromArgb(20,31,31);
+			LineBand2C1.Color = Color.FromArgb(102,153,153);
+			LineBand3C1.Color = Color.FromArgb(82,122,122);
+
+			LineBand1C2.Color = Color.FromArgb(20,31,31);
+			LineBand2C2.Color = Color.FromArgb(102,153,153);
+			LineBand3C2.Color = Color.FromArgb(82,122,122);
+
+			LineBand1C3.Color = Color.FromArgb(20,31,31);
+			LineBand2C3.Color = Color.FromArgb(102,153,153);
+			LineBand3C3.Color = Color.FromArgb(82,122,122);
+
+			LineBand1C4.Color = Color.FromArgb(20,31,31);
+			LineBand2C4.Color = Color.FromArgb(102,153,153);
+			LineBand3C4.Color = Color.FromArgb(82,122,122);
+
+			LineBand1C5.Color = Color.FromArgb(20,31,31);
+			LineBand2C5.Color = Color.FromArgb(102,153,153);
+			LineBand3C5.Color = Color.FromArgb(82,122,122);
+
+			LineBand1C6.Color = Color.FromArgb(20,31,31);
+			LineBand2C6.Color = Color.FromArgb(102,153,153);
+			LineBand3C6.Color = Color.FromArgb(82,122,122);
+
+			LineBand1C7.Color = Color.FromArgb(20,31,31);
+			LineBand2C7.Color = Color.FromArgb(102,153,153);
+			LineBand3C7.Color = Color.FromArgb(82,122,122);
+
+			LineBand1C7B.Color = Color.FromArgb(20,31,31);
+			LineBand2C7B.Color = Color.FromArgb(102,153,153);
+			LineBand3C7B.Color = Color.FromArgb(82,122,122);
+
+			LineBand1C8.Color = Color.FromArgb(20,31,31);
+			LineBand2C8.Color = Color.FromArgb(102,153,153);
+			LineBand3C8.Color = Color.FromArgb(82,122,122);
+		}
 
 		/// <summary>
 		/// Tick handler for the diagnostic. Each call rebuilds the text from scratch and adds one
