@@ -20,9 +20,9 @@ namespace Graphic
 		/// </summary>
 		private void AddressValid(object sender, EventArgs e)
 		{
-			// Nothing is checked until S6Counter reaches 1, so the flag keeps whatever value it
-			// had before until at least six symbols have been entered.
-			if(S6Counter < 1)
+			// Nothing is checked while the sixth slot is empty, so the flag keeps whatever value
+			// it had before until at least six symbols have been entered.
+			if(Symbol6 == -1)
 			{
 				return;
 			}

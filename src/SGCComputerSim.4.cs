@@ -814,6 +814,7 @@ namespace Graphic
 				InfoBoxMsg = 1;
 				flagInfoBox = false;
 				flagDiagnostic = false;
+				flagRingFail = false;
 			}
 		} //Diagnostic Function
 

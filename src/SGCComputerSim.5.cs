@@ -149,6 +149,13 @@ namespace Graphic
 				new Sounds.DXSoundPlayer(Handle, "Data/C6Engaged.wav", -50);
 			}
 
+			if(S6Counter >= 18)
+			{
+				LineBand1C6.Color = Color.FromArgb(51,0,0);
+				LineBand2C6.Color = Color.FromArgb(255,0,0);
+				LineBand3C6.Color = Color.FromArgb(204,0,0);
+			}
+
 			if(S6Counter >= 17 && S6Counter <= 20)
 			{
 				SV6XValue = SV6XValue + 100;

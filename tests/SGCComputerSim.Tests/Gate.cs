@@ -31,6 +31,7 @@ namespace Graphic.Tests
 		{
 			Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
 			Form = new SGCComputerSim();
+			Form.Show();
 		}
 
 		public T Get<T>(string field)
@@ -102,6 +103,24 @@ namespace Graphic.Tests
 				}
 			}
 			throw new Xunit.Sdk.XunitException("condition not reached in " + limit + " ticks");
+		}
+
+		/// <summary>Opens the planet list and picks planet n of the given page.</summary>
+		public void PickPlanet(int page, int n)
+		{
+			Click("PlanetBox");
+			Click("Page" + page);
+			Click("Planet" + n);
+		}
+
+		/// <summary>Opens the glyph grid and clicks the named glyphs in order.</summary>
+		public void EnterGlyphs(params string[] glyphs)
+		{
+			Click("SymbolSelect");
+			foreach (string glyph in glyphs)
+			{
+				Click(glyph + "1");
+			}
 		}
 
 		static void Raise(Control control, string method)
