@@ -1003,7 +1003,7 @@ namespace Graphic
 			this.PSG2.Size = new System.Drawing.Size(67, 27);
 			this.PSG2.TabIndex = 61;
 			this.PSG2.Visible = false;
-			this.PSG2.Click += new System.EventHandler(this.SG2_Click);
+			this.PSG2.Click += new System.EventHandler(this.PSG2_Click);
 			// 
 			// PSG3
 			// 

@@ -543,6 +543,7 @@ namespace Graphic
 					SymbolPlanet.Text = " ";
 					Shutdown1.Visible = false;
 					IrisTrigger.Visible = true;
+					SGCIcon.Visible = true;
 					flagShutdown = false;
 					Invalidate(RBinary);
 					Invalidate(RDialArea);
