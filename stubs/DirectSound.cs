@@ -7,7 +7,7 @@ using System.IO;
 
 namespace Microsoft.DirectX.DirectSound
 {
-	public enum CooperativeLevel { Normal = 1, Priority = 2 }
+	public enum CooperativeLevel { Priority }
 
 	[Flags]
 	public enum BufferDescriptionFlags { ControlPan = 0x40, ControlVolume = 0x80, ControlFrequency = 0x20, ControlEffects = 0x200 }
@@ -26,10 +26,6 @@ namespace Microsoft.DirectX.DirectSound
 		{
 			get
 			{
-				if (index != 0)
-				{
-					throw new ArgumentOutOfRangeException("index");
-				}
 				return new DeviceInformation();
 			}
 		}
