@@ -717,9 +717,7 @@ namespace Graphic
 				Symbol4 = 28;
 				Symbol5 = 31;
 				Symbol6 = 27;
-				// This label is spelled differently from the "Nasya" button text set in
-				// Page2_Click.
-				SymbolPlanet.Text = "Naysa";
+				SymbolPlanet.Text = "Nasya";
 			}
 			if (PlanetPage == 3)
 			{
