@@ -437,7 +437,7 @@ namespace Graphic
 				if(IncomingCounter >= 200)
 				{
 					IrisTrigger.Visible = false;
-					if(flagIrisOpen == true)
+					if(IncomingCounter == 200 && flagIrisOpen == true)
 					{
 						if(flagSG1Off == true)
 						{
@@ -496,7 +496,7 @@ namespace Graphic
 							flagSG14Off = false;
 						}
 					}
-					else
+					else if(IncomingCounter == 200)
 					{
 						if(flagSG1Off == true)
 						{
