@@ -538,8 +538,6 @@ namespace Graphic {
 				g.DrawImage(this.CLB45, 978, 98);
 				g.DrawImage(this.CLB45, 977, 97);
 				g.DrawImage(this.CLB45, 976, 96);
-				// The blue image sits at x 781 while the red one sits at x 782. The two branches
-				// do not place this piece identically.
 				g.DrawImage(this.CIL30B, 781, 66);
 				g.DrawImage(this.CL45PB, 290, 67);
 				g.DrawImage(this.CL45PB, 281, 76);
@@ -571,7 +569,7 @@ namespace Graphic {
 				g.DrawImage(this.CLR45, 978, 98);
 				g.DrawImage(this.CLR45, 977, 97);
 				g.DrawImage(this.CLR45, 976, 96);
-				g.DrawImage(this.CIL30R, 782, 66);
+				g.DrawImage(this.CIL30R, 781, 66);
 				g.DrawImage(this.CL45PR, 290, 67);
 				g.DrawImage(this.CL45PR, 281, 76);
 				g.DrawImage(this.CL45PR, 272, 85);
