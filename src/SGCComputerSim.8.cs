@@ -121,7 +121,7 @@ namespace Graphic
 		/// </summary>
 		private void DrawBlip(Graphics g)
 		{
-			g.DrawImage(Blip,418+(99-BlipHeight/2),242+(99-BlipWidth/2),BlipWidth,BlipHeight);
+			g.DrawImage(Blip,418+(99-BlipWidth/2),242+(99-BlipHeight/2),BlipWidth,BlipHeight);
 		}
 
 		/// <summary>
