@@ -834,6 +834,16 @@ namespace Graphic
 			{
 				TextCounter--;
 			}
+			// Every step below replaces both brushes, so the last step's are released first;
+			// the system brushes Brushes.Red and Brushes.Yellow are not ours to release.
+			if (redTBrush != Brushes.Red)
+			{
+				redTBrush.Dispose();
+			}
+			if (yellowTBrush != Brushes.Yellow)
+			{
+				yellowTBrush.Dispose();
+			}
 			if (TextCounter == 0)
 			{
 				flagText = true;
