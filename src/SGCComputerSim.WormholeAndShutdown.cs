@@ -13,7 +13,7 @@ namespace Graphic
 		/// sound plays six ticks before the first frame, and frames begin once the counter passes
 		/// 0.
 		/// </summary>
-		private void WormholeEngage(object sended, System.EventArgs e)
+		private void WormholeEngage(object sender, System.EventArgs e)
 		{
 			// Engages after an incoming sequence reaches 81 ticks, or once the last dialled
 			// symbol's counter reaches 18: S7Counter for a 7-chevron dial, S8Counter when
@@ -29,7 +29,7 @@ namespace Graphic
 				if (EHCounter == -6)
 				{
 					//Engage Sound
-					DXSoundPlayer player_SGE = new DXSoundPlayer(Handle, "Data/WormholeOpen.wav",-50);
+					new DXSoundPlayer(Handle, "Data/WormholeOpen.wav",-50);
 				}
 				EHCounter++;
 				if (EHCounter > 0 && EHCounter <= 2) //Kawoosh 0
@@ -133,7 +133,7 @@ namespace Graphic
 		/// only Shutdown and Diagnostic reset. Messages 3 to 5 first shrink SignalCoverWidth by 22
 		/// a tick, then slide the box.
 		/// </summary>
-		private void InfoBox(object sended, System.EventArgs e)
+		private void InfoBox(object sender, System.EventArgs e)
 		{
 			if (flagInfoBox == false)
 			{
@@ -436,7 +436,7 @@ namespace Graphic
 
 						if (ShutdownCounter == 2)
 						{
-							DXSoundPlayer player_SD = new DXSoundPlayer(Handle, "Data/WormholeClose.wav",-50);
+							new DXSoundPlayer(Handle, "Data/WormholeClose.wav",-50);
 						}
 						if (ShutdownCounter >= 2 && ShutdownCounter <= 4)
 						{
@@ -1028,7 +1028,7 @@ namespace Graphic
 				SV1YValue -= 25;
 				S1Font -= 20;
 				
-				DXSoundPlayer player_C1 = new DXSoundPlayer(Handle, "Data/C1Engaged.wav",-50); //Engage Chevorn 1 Sound
+				new DXSoundPlayer(Handle, "Data/C1Engaged.wav",-50); //Engage Chevron 1 Sound
 
 			}
 
@@ -1080,7 +1080,7 @@ namespace Graphic
 				SV2YValue -= 9;
 				S2Font -= 20;
 				
-				DXSoundPlayer player_C2 = new DXSoundPlayer(Handle, "Data/C2Engaged.wav",-50); //Engage Chevorn 2 Sound
+				new DXSoundPlayer(Handle, "Data/C2Engaged.wav",-50); //Engage Chevron 2 Sound
 
 			}
 
