@@ -5,22 +5,22 @@ namespace Sounds {
 	public class DXSoundPlayer {
 
 		public DXSoundPlayer(System.IntPtr owner, string soundFile, int volume) {
-			Microsoft.DirectX.DirectSound.DevicesCollection coll = new Microsoft.DirectX.DirectSound.DevicesCollection();
-			// Always opens the first enumerated sound device; with no device, coll[0] throws here,
+			Microsoft.DirectX.DirectSound.DevicesCollection devices = new Microsoft.DirectX.DirectSound.DevicesCollection();
+			// Always opens the first enumerated sound device; with no device, devices[0] throws here,
 			// outside the try block.
-			Microsoft.DirectX.DirectSound.Device d = new Microsoft.DirectX.DirectSound.Device(coll[0].DriverGuid);
-			d.SetCooperativeLevel(owner, Microsoft.DirectX.DirectSound.CooperativeLevel.Priority);
-			Microsoft.DirectX.DirectSound.BufferDescription buffer = new Microsoft.DirectX.DirectSound.BufferDescription();
-			buffer.Flags = Microsoft.DirectX.DirectSound.BufferDescriptionFlags.ControlEffects | Microsoft.DirectX.DirectSound.BufferDescriptionFlags.ControlVolume | Microsoft.DirectX.DirectSound.BufferDescriptionFlags.ControlPan | Microsoft.DirectX.DirectSound.BufferDescriptionFlags.ControlFrequency;
+			Microsoft.DirectX.DirectSound.Device device = new Microsoft.DirectX.DirectSound.Device(devices[0].DriverGuid);
+			device.SetCooperativeLevel(owner, Microsoft.DirectX.DirectSound.CooperativeLevel.Priority);
+			Microsoft.DirectX.DirectSound.BufferDescription description = new Microsoft.DirectX.DirectSound.BufferDescription();
+			description.Flags = Microsoft.DirectX.DirectSound.BufferDescriptionFlags.ControlEffects | Microsoft.DirectX.DirectSound.BufferDescriptionFlags.ControlVolume | Microsoft.DirectX.DirectSound.BufferDescriptionFlags.ControlPan | Microsoft.DirectX.DirectSound.BufferDescriptionFlags.ControlFrequency;
 
 			Microsoft.DirectX.DirectSound.SecondaryBuffer sound;
-			string paramPath;
+			string windowsFolder;
 			if (System.IO.File.Exists(soundFile) == false) {
 				// The parent of the system directory is the Windows folder, whose "media"
 				// subfolder is the last place searched.
-				paramPath = System.IO.Directory.GetParent(System.Environment.SystemDirectory).FullName;
-				if (paramPath.Substring(paramPath.Length - 1, 1) != "\\") {
-					paramPath = paramPath + "\\";
+				windowsFolder = System.IO.Directory.GetParent(System.Environment.SystemDirectory).FullName;
+				if (windowsFolder.Substring(windowsFolder.Length - 1, 1) != "\\") {
+					windowsFolder = windowsFolder + "\\";
 				}
 				// Lookup order: the name as given, then beside the application, then the media
 				// folder, each tried first as is and then with ".wav" added.
@@ -28,23 +28,21 @@ namespace Sounds {
 					soundFile = System.Windows.Forms.Application.StartupPath + "\\" + soundFile;
 				} else if (System.IO.File.Exists(System.Windows.Forms.Application.StartupPath + "\\" + soundFile + ".wav") == true) {
 					soundFile = System.Windows.Forms.Application.StartupPath + "\\" + soundFile + ".wav";
-				} else if (System.IO.File.Exists(paramPath + "media\\" + soundFile) == true) {
-					soundFile = paramPath + "media\\" + soundFile;
-				} else if (System.IO.File.Exists(paramPath + "media\\" + soundFile + ".wav") == true) {
-					soundFile = paramPath + "media\\" + soundFile + ".wav";
+				} else if (System.IO.File.Exists(windowsFolder + "media\\" + soundFile) == true) {
+					soundFile = windowsFolder + "media\\" + soundFile;
+				} else if (System.IO.File.Exists(windowsFolder + "media\\" + soundFile + ".wav") == true) {
+					soundFile = windowsFolder + "media\\" + soundFile + ".wav";
 				}
 			}
 
-			string ErrorMessage;
 			try {
 				// If no candidate exists, soundFile keeps the given name, so the failure surfaces
 				// here and is shown in the message box.
-				sound = new Microsoft.DirectX.DirectSound.SecondaryBuffer(soundFile, buffer, d);
+				sound = new Microsoft.DirectX.DirectSound.SecondaryBuffer(soundFile, description, device);
 				sound.Volume = volume;
 				sound.Play(0, Microsoft.DirectX.DirectSound.BufferPlayFlags.Default);
 			} catch (System.Exception ex) {
-				ErrorMessage = ex.Source + " " + ex.Message;
-				System.Windows.Forms.MessageBox.Show(ErrorMessage, "DXSoundPlayer Sound File Error");
+				System.Windows.Forms.MessageBox.Show(ex.Source + " " + ex.Message, "DXSoundPlayer Sound File Error");
 			}
 		}
 	}
