@@ -1169,311 +1169,311 @@ namespace Graphic
 					unitsOfSeconds = "9";
 					break;
 			}
-			string tensOfUnitsOfSeconds = "0";
+			string tenthsOfSeconds = "0";
 			// TUSI holds hundredths, 0 to 99, but only its tens digit is shown under the "1/10s"
 			// label. The result is TUSI / 10; for example, 47 shows "4" and 9 shows "0". Values of
 			// 100 or more fall through to "0".
 			switch(TUSI)
 			{
 				case 0:
-					tensOfUnitsOfSeconds = "0";
+					tenthsOfSeconds = "0";
 					break;
 				case 1:
-					tensOfUnitsOfSeconds = "0";
+					tenthsOfSeconds = "0";
 					break;
 				case 2:
-					tensOfUnitsOfSeconds = "0";
+					tenthsOfSeconds = "0";
 					break;
 				case 3:
-					tensOfUnitsOfSeconds = "0";
+					tenthsOfSeconds = "0";
 					break;
 				case 4:
-					tensOfUnitsOfSeconds = "0";
+					tenthsOfSeconds = "0";
 					break;
 				case 5:
-					tensOfUnitsOfSeconds = "0";
+					tenthsOfSeconds = "0";
 					break;
 				case 6:
-					tensOfUnitsOfSeconds = "0";
+					tenthsOfSeconds = "0";
 					break;
 				case 7:
-					tensOfUnitsOfSeconds = "0";
+					tenthsOfSeconds = "0";
 					break;
 				case 8:
-					tensOfUnitsOfSeconds = "0";
+					tenthsOfSeconds = "0";
 					break;
 				case 9:
-					tensOfUnitsOfSeconds = "0";
+					tenthsOfSeconds = "0";
 					break;
 				case 10:
-					tensOfUnitsOfSeconds = "1";
+					tenthsOfSeconds = "1";
 					break;
 				case 11:
-					tensOfUnitsOfSeconds = "1";
+					tenthsOfSeconds = "1";
 					break;
 				case 12:
-					tensOfUnitsOfSeconds = "1";
+					tenthsOfSeconds = "1";
 					break;
 				case 13:
-					tensOfUnitsOfSeconds = "1";
+					tenthsOfSeconds = "1";
 					break;
 				case 14:
-					tensOfUnitsOfSeconds = "1";
+					tenthsOfSeconds = "1";
 					break;
 				case 15:
-					tensOfUnitsOfSeconds = "1";
+					tenthsOfSeconds = "1";
 					break;
 				case 16:
-					tensOfUnitsOfSeconds = "1";
+					tenthsOfSeconds = "1";
 					break;
 				case 17:
-					tensOfUnitsOfSeconds = "1";
+					tenthsOfSeconds = "1";
 					break;
 				case 18:
-					tensOfUnitsOfSeconds = "1";
+					tenthsOfSeconds = "1";
 					break;
 				case 19:
-					tensOfUnitsOfSeconds = "1";
+					tenthsOfSeconds = "1";
 					break;
 				case 20:
-					tensOfUnitsOfSeconds = "2";
+					tenthsOfSeconds = "2";
 					break;
 				case 21:
-					tensOfUnitsOfSeconds = "2";
+					tenthsOfSeconds = "2";
 					break;
 				case 22:
-					tensOfUnitsOfSeconds = "2";
+					tenthsOfSeconds = "2";
 					break;
 				case 23:
-					tensOfUnitsOfSeconds = "2";
+					tenthsOfSeconds = "2";
 					break;
 				case 24:
-					tensOfUnitsOfSeconds = "2";
+					tenthsOfSeconds = "2";
 					break;
 				case 25:
-					tensOfUnitsOfSeconds = "2";
+					tenthsOfSeconds = "2";
 					break;
 				case 26:
-					tensOfUnitsOfSeconds = "2";
+					tenthsOfSeconds = "2";
 					break;
 				case 27:
-					tensOfUnitsOfSeconds = "2";
+					tenthsOfSeconds = "2";
 					break;
 				case 28:
-					tensOfUnitsOfSeconds = "2";
+					tenthsOfSeconds = "2";
 					break;
 				case 29:
-					tensOfUnitsOfSeconds = "2";
+					tenthsOfSeconds = "2";
 					break;
 				case 30:
-					tensOfUnitsOfSeconds = "3";
+					tenthsOfSeconds = "3";
 					break;
 				case 31:
-					tensOfUnitsOfSeconds = "3";
+					tenthsOfSeconds = "3";
 					break;
 				case 32:
-					tensOfUnitsOfSeconds = "3";
+					tenthsOfSeconds = "3";
 					break;
 				case 33:
-					tensOfUnitsOfSeconds = "3";
+					tenthsOfSeconds = "3";
 					break;
 				case 34:
-					tensOfUnitsOfSeconds = "3";
+					tenthsOfSeconds = "3";
 					break;
 				case 35:
-					tensOfUnitsOfSeconds = "3";
+					tenthsOfSeconds = "3";
 					break;
 				case 36:
-					tensOfUnitsOfSeconds = "3";
+					tenthsOfSeconds = "3";
 					break;
 				case 37:
-					tensOfUnitsOfSeconds = "3";
+					tenthsOfSeconds = "3";
 					break;
 				case 38:
-					tensOfUnitsOfSeconds = "3";
+					tenthsOfSeconds = "3";
 					break;
 				case 39:
-					tensOfUnitsOfSeconds = "3";
+					tenthsOfSeconds = "3";
 					break;
 				case 40:
-					tensOfUnitsOfSeconds = "4";
+					tenthsOfSeconds = "4";
 					break;
 				case 41:
-					tensOfUnitsOfSeconds = "4";
+					tenthsOfSeconds = "4";
 					break;
 				case 42:
-					tensOfUnitsOfSeconds = "4";
+					tenthsOfSeconds = "4";
 					break;
 				case 43:
-					tensOfUnitsOfSeconds = "4";
+					tenthsOfSeconds = "4";
 					break;
 				case 44:
-					tensOfUnitsOfSeconds = "4";
+					tenthsOfSeconds = "4";
 					break;
 				case 45:
-					tensOfUnitsOfSeconds = "4";
+					tenthsOfSeconds = "4";
 					break;
 				case 46:
-					tensOfUnitsOfSeconds = "4";
+					tenthsOfSeconds = "4";
 					break;
 				case 47:
-					tensOfUnitsOfSeconds = "4";
+					tenthsOfSeconds = "4";
 					break;
 				case 48:
-					tensOfUnitsOfSeconds = "4";
+					tenthsOfSeconds = "4";
 					break;
 				case 49:
-					tensOfUnitsOfSeconds = "4";
+					tenthsOfSeconds = "4";
 					break;
 				case 50:
-					tensOfUnitsOfSeconds = "5";
+					tenthsOfSeconds = "5";
 					break;
 				case 51:
-					tensOfUnitsOfSeconds = "5";
+					tenthsOfSeconds = "5";
 					break;
 				case 52:
-					tensOfUnitsOfSeconds = "5";
+					tenthsOfSeconds = "5";
 					break;
 				case 53:
-					tensOfUnitsOfSeconds = "5";
+					tenthsOfSeconds = "5";
 					break;
 				case 54:
-					tensOfUnitsOfSeconds = "5";
+					tenthsOfSeconds = "5";
 					break;
 				case 55:
-					tensOfUnitsOfSeconds = "5";
+					tenthsOfSeconds = "5";
 					break;
 				case 56:
-					tensOfUnitsOfSeconds = "5";
+					tenthsOfSeconds = "5";
 					break;
 				case 57:
-					tensOfUnitsOfSeconds = "5";
+					tenthsOfSeconds = "5";
 					break;
 				case 58:
-					tensOfUnitsOfSeconds = "5";
+					tenthsOfSeconds = "5";
 					break;
 				case 59:
-					tensOfUnitsOfSeconds = "5";
+					tenthsOfSeconds = "5";
 					break;
 				case 60:
-					tensOfUnitsOfSeconds = "6";
+					tenthsOfSeconds = "6";
 					break;
 				case 61:
-					tensOfUnitsOfSeconds = "6";
+					tenthsOfSeconds = "6";
 					break;
 				case 62:
-					tensOfUnitsOfSeconds = "6";
+					tenthsOfSeconds = "6";
 					break;
 				case 63:
-					tensOfUnitsOfSeconds = "6";
+					tenthsOfSeconds = "6";
 					break;
 				case 64:
-					tensOfUnitsOfSeconds = "6";
+					tenthsOfSeconds = "6";
 					break;
 				case 65:
-					tensOfUnitsOfSeconds = "6";
+					tenthsOfSeconds = "6";
 					break;
 				case 66:
-					tensOfUnitsOfSeconds = "6";
+					tenthsOfSeconds = "6";
 					break;
 				case 67:
-					tensOfUnitsOfSeconds = "6";
+					tenthsOfSeconds = "6";
 					break;
 				case 68:
-					tensOfUnitsOfSeconds = "6";
+					tenthsOfSeconds = "6";
 					break;
 				case 69:
-					tensOfUnitsOfSeconds = "6";
+					tenthsOfSeconds = "6";
 					break;
 				case 70:
-					tensOfUnitsOfSeconds = "7";
+					tenthsOfSeconds = "7";
 					break;
 				case 71:
-					tensOfUnitsOfSeconds = "7";
+					tenthsOfSeconds = "7";
 					break;
 				case 72:
-					tensOfUnitsOfSeconds = "7";
+					tenthsOfSeconds = "7";
 					break;
 				case 73:
-					tensOfUnitsOfSeconds = "7";
+					tenthsOfSeconds = "7";
 					break;
 				case 74:
-					tensOfUnitsOfSeconds = "7";
+					tenthsOfSeconds = "7";
 					break;
 				case 75:
-					tensOfUnitsOfSeconds = "7";
+					tenthsOfSeconds = "7";
 					break;
 				case 76:
-					tensOfUnitsOfSeconds = "7";
+					tenthsOfSeconds = "7";
 					break;
 				case 77:
-					tensOfUnitsOfSeconds = "7";
+					tenthsOfSeconds = "7";
 					break;
 				case 78:
-					tensOfUnitsOfSeconds = "7";
+					tenthsOfSeconds = "7";
 					break;
 				case 79:
-					tensOfUnitsOfSeconds = "7";
+					tenthsOfSeconds = "7";
 					break;
 				case 80:
-					tensOfUnitsOfSeconds = "8";
+					tenthsOfSeconds = "8";
 					break;
 				case 81:
-					tensOfUnitsOfSeconds = "8";
+					tenthsOfSeconds = "8";
 					break;
 				case 82:
-					tensOfUnitsOfSeconds = "8";
+					tenthsOfSeconds = "8";
 					break;
 				case 83:
-					tensOfUnitsOfSeconds = "8";
+					tenthsOfSeconds = "8";
 					break;
 				case 84:
-					tensOfUnitsOfSeconds = "8";
+					tenthsOfSeconds = "8";
 					break;
 				case 85:
-					tensOfUnitsOfSeconds = "8";
+					tenthsOfSeconds = "8";
 					break;
 				case 86:
-					tensOfUnitsOfSeconds = "8";
+					tenthsOfSeconds = "8";
 					break;
 				case 87:
-					tensOfUnitsOfSeconds = "8";
+					tenthsOfSeconds = "8";
 					break;
 				case 88:
-					tensOfUnitsOfSeconds = "8";
+					tenthsOfSeconds = "8";
 					break;
 				case 89:
-					tensOfUnitsOfSeconds = "8";
+					tenthsOfSeconds = "8";
 					break;
 				case 90:
-					tensOfUnitsOfSeconds = "9";
+					tenthsOfSeconds = "9";
 					break;
 				case 91:
-					tensOfUnitsOfSeconds = "9";
+					tenthsOfSeconds = "9";
 					break;
 				case 92:
-					tensOfUnitsOfSeconds = "9";
+					tenthsOfSeconds = "9";
 					break;
 				case 93:
-					tensOfUnitsOfSeconds = "9";
+					tenthsOfSeconds = "9";
 					break;
 				case 94:
-					tensOfUnitsOfSeconds = "9";
+					tenthsOfSeconds = "9";
 					break;
 				case 95:
-					tensOfUnitsOfSeconds = "9";
+					tenthsOfSeconds = "9";
 					break;
 				case 96:
-					tensOfUnitsOfSeconds = "9";
+					tenthsOfSeconds = "9";
 					break;
 				case 97:
-					tensOfUnitsOfSeconds = "9";
+					tenthsOfSeconds = "9";
 					break;
 				case 98:
-					tensOfUnitsOfSeconds = "9";
+					tenthsOfSeconds = "9";
 					break;
 				case 99:
-					tensOfUnitsOfSeconds = "9";
+					tenthsOfSeconds = "9";
 					break;
 			}
 
@@ -1495,7 +1495,7 @@ namespace Graphic
 			g.DrawString(unitsOfMinutes,glyph86Font,blueBrush,395,225);
 			g.DrawString(tensOfSeconds,glyph86Font,blueBrush,460,225);
 			g.DrawString(unitsOfSeconds,glyph86Font,blueBrush,505,225);
-			g.DrawString(tensOfUnitsOfSeconds,glyph86Font,blueBrush,570,225);
+			g.DrawString(tenthsOfSeconds,glyph86Font,blueBrush,570,225);
 
 		}
 

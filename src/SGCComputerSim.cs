@@ -224,11 +224,11 @@ namespace Graphic {
 
 		private int SignalCoverWidth = 0;
 
-		private int TMI = 0; // Temp Minor Incoming
-		private int UMI = 0; // Used Minor Incoming
-		private int TSI = 0; // Temp Significant Incoming
-		private int USI = 0; // Used Significant Incoming
-		private int TUSI = 0; // Temp/Used Significant Incoming
+		private int TMI = 0; // Tens of minutes
+		private int UMI = 0; // Units of minutes
+		private int TSI = 0; // Tens of seconds
+		private int USI = 0; // Units of seconds
+		private int TUSI = 0; // Hundredths of a second
 
 		private int WormholePic = 0;
 
