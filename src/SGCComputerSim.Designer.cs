@@ -17,15 +17,15 @@ namespace Graphic
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(SGCComputerSim));
 			this.timer1 = new System.Windows.Forms.Timer(this.components);
 			this.mainMenu1 = new System.Windows.Forms.MainMenu();
-			this.menuItem1 = new System.Windows.Forms.MenuItem();
-			this.menuItem3 = new System.Windows.Forms.MenuItem();
-			this.menuItem4 = new System.Windows.Forms.MenuItem();
-			this.menuItem5 = new System.Windows.Forms.MenuItem();
-			this.menuItem6 = new System.Windows.Forms.MenuItem();
-			this.menuItem2 = new System.Windows.Forms.MenuItem();
-			this.menuItem7 = new System.Windows.Forms.MenuItem();
-			this.menuItem8 = new System.Windows.Forms.MenuItem();
-			this.menuItem9 = new System.Windows.Forms.MenuItem();
+			this.ControlsMenu = new System.Windows.Forms.MenuItem();
+			this.TriggerIncomingEvent = new System.Windows.Forms.MenuItem();
+			this.EightChevronDialing = new System.Windows.Forms.MenuItem();
+			this.Atlantis = new System.Windows.Forms.MenuItem();
+			this.Othala = new System.Windows.Forms.MenuItem();
+			this.SystemReadyToggle = new System.Windows.Forms.MenuItem();
+			this.AcceleratedDialing = new System.Windows.Forms.MenuItem();
+			this.DisplayTimer = new System.Windows.Forms.MenuItem();
+			this.DiagScreen = new System.Windows.Forms.MenuItem();
 			this.SGCIcon = new System.Windows.Forms.Panel();
 			this.SymbolSelect = new System.Windows.Forms.Panel();
 			this.Andromeda1 = new System.Windows.Forms.Panel();
@@ -177,69 +177,69 @@ namespace Graphic
 			// mainMenu1
 			// 
 			this.mainMenu1.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
-																					  this.menuItem1});
+																					  this.ControlsMenu});
 			// 
-			// menuItem1
+			// ControlsMenu
 			// 
-			this.menuItem1.Index = 0;
-			this.menuItem1.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
-																					  this.menuItem3,
-																					  this.menuItem4,
-																					  this.menuItem2,
-																					  this.menuItem7,
-																					  this.menuItem8,
-																					  this.menuItem9});
-			this.menuItem1.Text = "&Controls";
+			this.ControlsMenu.Index = 0;
+			this.ControlsMenu.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+																					  this.TriggerIncomingEvent,
+																					  this.EightChevronDialing,
+																					  this.SystemReadyToggle,
+																					  this.AcceleratedDialing,
+																					  this.DisplayTimer,
+																					  this.DiagScreen});
+			this.ControlsMenu.Text = "&Controls";
 			// 
-			// menuItem3
+			// TriggerIncomingEvent
 			// 
-			this.menuItem3.Index = 0;
-			this.menuItem3.Text = "Trigger Incoming Event";
-			this.menuItem3.Click += new System.EventHandler(this.menuItem3_Click);
+			this.TriggerIncomingEvent.Index = 0;
+			this.TriggerIncomingEvent.Text = "Trigger Incoming Event";
+			this.TriggerIncomingEvent.Click += new System.EventHandler(this.TriggerIncomingEvent_Click);
 			// 
-			// menuItem4
+			// EightChevronDialing
 			// 
-			this.menuItem4.Index = 1;
-			this.menuItem4.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
-																					  this.menuItem5,
-																					  this.menuItem6});
-			this.menuItem4.Text = "8 Chevron Dialing";
+			this.EightChevronDialing.Index = 1;
+			this.EightChevronDialing.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+																					  this.Atlantis,
+																					  this.Othala});
+			this.EightChevronDialing.Text = "8 Chevron Dialing";
 			// 
-			// menuItem5
+			// Atlantis
 			// 
-			this.menuItem5.Index = 0;
-			this.menuItem5.Text = "Atlantis";
-			this.menuItem5.Click += new System.EventHandler(this.menuItem5_Click);
+			this.Atlantis.Index = 0;
+			this.Atlantis.Text = "Atlantis";
+			this.Atlantis.Click += new System.EventHandler(this.Atlantis_Click);
 			// 
-			// menuItem6
+			// Othala
 			// 
-			this.menuItem6.Index = 1;
-			this.menuItem6.Text = "Othala";
-			this.menuItem6.Click += new System.EventHandler(this.menuItem6_Click);
+			this.Othala.Index = 1;
+			this.Othala.Text = "Othala";
+			this.Othala.Click += new System.EventHandler(this.Othala_Click);
 			// 
-			// menuItem2
+			// SystemReadyToggle
 			// 
-			this.menuItem2.Index = 2;
-			this.menuItem2.Text = "System Ready Toggle";
-			this.menuItem2.Click += new System.EventHandler(this.menuItem2_Click);
+			this.SystemReadyToggle.Index = 2;
+			this.SystemReadyToggle.Text = "System Ready Toggle";
+			this.SystemReadyToggle.Click += new System.EventHandler(this.SystemReadyToggle_Click);
 			// 
-			// menuItem7
+			// AcceleratedDialing
 			// 
-			this.menuItem7.Index = 3;
-			this.menuItem7.Text = "Accelerated Dialing";
-			this.menuItem7.Click += new System.EventHandler(this.menuItem7_Click);
+			this.AcceleratedDialing.Index = 3;
+			this.AcceleratedDialing.Text = "Accelerated Dialing";
+			this.AcceleratedDialing.Click += new System.EventHandler(this.AcceleratedDialing_Click);
 			// 
-			// menuItem8
+			// DisplayTimer
 			// 
-			this.menuItem8.Index = 4;
-			this.menuItem8.Text = "Display Timer";
-			this.menuItem8.Click += new System.EventHandler(this.menuItem8_Click);
+			this.DisplayTimer.Index = 4;
+			this.DisplayTimer.Text = "Display Timer";
+			this.DisplayTimer.Click += new System.EventHandler(this.DisplayTimer_Click);
 			// 
-			// menuItem9
+			// DiagScreen
 			// 
-			this.menuItem9.Index = 5;
-			this.menuItem9.Text = "Diag Screen";
-			this.menuItem9.Click += new System.EventHandler(this.menuItem9_Click);
+			this.DiagScreen.Index = 5;
+			this.DiagScreen.Text = "Diag Screen";
+			this.DiagScreen.Click += new System.EventHandler(this.DiagScreen_Click);
 			// 
 			// SGCIcon
 			// 

@@ -234,7 +234,7 @@ namespace Graphic
 		}
 
 		//Online
-		private void menuItem2_Click(object sender, System.EventArgs e)
+		private void SystemReadyToggle_Click(object sender, System.EventArgs e)
 		{
 			// Online state cannot change while a dial-out is running or while the BeginDialing1
 			// button is showing, so the user region never changes in the middle of a dial.
@@ -254,7 +254,7 @@ namespace Graphic
 		}
 
 		//Simulate Incoming Event
-		private void menuItem3_Click(object sender, System.EventArgs e)
+		private void TriggerIncomingEvent_Click(object sender, System.EventArgs e)
 		{
 			// An incoming event is only raised while online; when offline the click does nothing
 			// and leaves flagIncomingEvent as it was.
@@ -265,7 +265,7 @@ namespace Graphic
 		}
 
 		//Send on Stargate Mark Alpha
-		private void menuItem5_Click(object sender, System.EventArgs e)
+		private void Atlantis_Click(object sender, System.EventArgs e)
 		{
 			// Quick-dial is only allowed on the main screen (BackroundImage 0), while online, with
 			// no dial in progress, no BeginDialing1 button showing and no ring failure. This is
@@ -286,9 +286,9 @@ namespace Graphic
 		}
 
 		//Send on Stargate Mark II
-		private void menuItem6_Click(object sender, System.EventArgs e)
+		private void Othala_Click(object sender, System.EventArgs e)
 		{
-			// Same guard and same seven-symbol load as menuItem5_Click, with a different symbol
+			// Same guard and same seven-symbol load as Atlantis_Click, with a different symbol
 			// set.
 			if ((flagDialOut == false) && (BeginDialing1.Visible == false) && (flagOnline == true) && (BackroundImage == 0) && (flagRingFail == false))
 			{
@@ -306,7 +306,7 @@ namespace Graphic
 		}
 
 		//Set Dial Rate
-		private void menuItem7_Click(object sender, System.EventArgs e)
+		private void AcceleratedDialing_Click(object sender, System.EventArgs e)
 		{
 			// The dial rate can only be toggled while online and idle, so a dial never changes
 			// speed partway through.
@@ -326,7 +326,7 @@ namespace Graphic
 		}
 
 		//Clock
-		private void menuItem8_Click(object sender, System.EventArgs e)
+		private void DisplayTimer_Click(object sender, System.EventArgs e)
 		{
 			// Each click flips the clock flag and repaints RIris, so RIris has to cover the clock
 			// area.
@@ -343,7 +343,7 @@ namespace Graphic
 		}
 
 		//Diagnostic
-		private void menuItem9_Click(object sender, System.EventArgs e)
+		private void DiagScreen_Click(object sender, System.EventArgs e)
 		{
 			if (BackroundImage == 0)
 			{

@@ -537,8 +537,8 @@ namespace Graphic {
 		/// form.
 		/// </summary>
 		private System.Windows.Forms.MainMenu mainMenu1;
-		private System.Windows.Forms.MenuItem menuItem1;
-		private System.Windows.Forms.MenuItem menuItem3;
+		private System.Windows.Forms.MenuItem ControlsMenu;
+		private System.Windows.Forms.MenuItem TriggerIncomingEvent;
 		private System.Windows.Forms.Panel SGCIcon;
 		private System.Windows.Forms.Panel SymbolSelect;
 		private System.Windows.Forms.Panel Andromeda1;
@@ -631,9 +631,9 @@ namespace Graphic {
 		private System.Windows.Forms.Panel OSG12;
 		private System.Windows.Forms.Panel OSG13;
 		private System.Windows.Forms.Panel OSG14;
-		private System.Windows.Forms.MenuItem menuItem4;
-		private System.Windows.Forms.MenuItem menuItem5;
-		private System.Windows.Forms.MenuItem menuItem2;
+		private System.Windows.Forms.MenuItem EightChevronDialing;
+		private System.Windows.Forms.MenuItem Atlantis;
+		private System.Windows.Forms.MenuItem SystemReadyToggle;
 		private System.Windows.Forms.Panel DSG1;
 		private System.Windows.Forms.Panel DSG2;
 		private System.Windows.Forms.Panel DSG3;
@@ -662,13 +662,13 @@ namespace Graphic {
 		private System.Windows.Forms.Panel Page3;
 		private System.Windows.Forms.Panel Page4;
 		private System.Windows.Forms.Label SymbolPlanet;
-		private System.Windows.Forms.MenuItem menuItem7;
-		private System.Windows.Forms.MenuItem menuItem8;
-		private System.Windows.Forms.MenuItem menuItem9;
+		private System.Windows.Forms.MenuItem AcceleratedDialing;
+		private System.Windows.Forms.MenuItem DisplayTimer;
+		private System.Windows.Forms.MenuItem DiagScreen;
 
 		private System.Windows.Forms.Panel BeginDiag;
 		private System.Windows.Forms.TextBox DiagText;
-		private System.Windows.Forms.MenuItem menuItem6;
+		private System.Windows.Forms.MenuItem Othala;
 	
 		/// <summary>
 		/// Releases the designer-created components only on an explicit Dispose, because when

@@ -15,13 +15,13 @@ namespace Graphic.Tests
 	/// </summary>
 	public class Gate : IDisposable
 	{
-		public const string SystemReadyToggle = "menuItem2";
-		public const string TriggerIncomingEvent = "menuItem3";
-		public const string Atlantis = "menuItem5";
-		public const string Othala = "menuItem6";
-		public const string AcceleratedDialing = "menuItem7";
-		public const string DisplayTimer = "menuItem8";
-		public const string DiagScreen = "menuItem9";
+		public const string SystemReadyToggle = "SystemReadyToggle";
+		public const string TriggerIncomingEvent = "TriggerIncomingEvent";
+		public const string Atlantis = "Atlantis";
+		public const string Othala = "Othala";
+		public const string AcceleratedDialing = "AcceleratedDialing";
+		public const string DisplayTimer = "DisplayTimer";
+		public const string DiagScreen = "DiagScreen";
 
 		const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 		public readonly SGCComputerSim Form;
