@@ -16,28 +16,28 @@ namespace Graphic {
 		private void DrawBoxLines(Graphics g) {
 			// Base y of the first panel's frame. Every other frame is this value plus a fixed
 			// offset.
-			int a = 0 + 124;
+			int frameY = 124;
 			// These four one-pixel stubs round off the top-left and bottom-right corners. Each
-			// frame is three nested rectangles: band 1 outermost (x 881 to 977 horizontally, y a
-			// to a+70), band 2 one pixel inside it, and band 3 innermost on the top and bottom
+			// frame is three nested rectangles: band 1 outermost (x 881 to 977 horizontally, y frameY
+			// to frameY+70), band 2 one pixel inside it, and band 3 innermost on the top and bottom
 			// edges. On the sides, band 1 sits at 883/975, inside bands 2 and 3. A new frame must
 			// keep this nesting or its edges will not meet.
-			g.DrawLine(LineBand3C1, 882, a + 1, 882, a + 2);
-			g.DrawLine(LineBand1C1, 881, a + 1, 881, a + 2);
-			g.DrawLine(LineBand3C1, 976, a + 68, 976, a + 69);
-			g.DrawLine(LineBand1C1, 977, a + 68, 977, a + 69);
-			g.DrawLine(LineBand1C1, 882, a, 976, a);
-			g.DrawLine(LineBand1C1, 883, a + 3, 883, a + 67);
-			g.DrawLine(LineBand1C1, 975, a + 3, 975, a + 67);
-			g.DrawLine(LineBand1C1, 882, a + 70, 976, a + 70);
-			g.DrawLine(LineBand2C1, 883, a + 1, 975, a + 1);
-			g.DrawLine(LineBand2C1, 882, a + 2, 882, a + 68);
-			g.DrawLine(LineBand2C1, 976, a + 2, 976, a + 68);
-			g.DrawLine(LineBand2C1, 883, a + 69, 975, a + 69);
-			g.DrawLine(LineBand3C1, 883, a + 2, 975, a + 2);
-			g.DrawLine(LineBand3C1, 881, a + 2, 881, a + 68);
-			g.DrawLine(LineBand3C1, 977, a + 2, 977, a + 68);
-			g.DrawLine(LineBand3C1, 883, a + 68, 975, a + 68);
+			g.DrawLine(LineBand3C1, 882, frameY + 1, 882, frameY + 2);
+			g.DrawLine(LineBand1C1, 881, frameY + 1, 881, frameY + 2);
+			g.DrawLine(LineBand3C1, 976, frameY + 68, 976, frameY + 69);
+			g.DrawLine(LineBand1C1, 977, frameY + 68, 977, frameY + 69);
+			g.DrawLine(LineBand1C1, 882, frameY, 976, frameY);
+			g.DrawLine(LineBand1C1, 883, frameY + 3, 883, frameY + 67);
+			g.DrawLine(LineBand1C1, 975, frameY + 3, 975, frameY + 67);
+			g.DrawLine(LineBand1C1, 882, frameY + 70, 976, frameY + 70);
+			g.DrawLine(LineBand2C1, 883, frameY + 1, 975, frameY + 1);
+			g.DrawLine(LineBand2C1, 882, frameY + 2, 882, frameY + 68);
+			g.DrawLine(LineBand2C1, 976, frameY + 2, 976, frameY + 68);
+			g.DrawLine(LineBand2C1, 883, frameY + 69, 975, frameY + 69);
+			g.DrawLine(LineBand3C1, 883, frameY + 2, 975, frameY + 2);
+			g.DrawLine(LineBand3C1, 881, frameY + 2, 881, frameY + 68);
+			g.DrawLine(LineBand3C1, 977, frameY + 2, 977, frameY + 68);
+			g.DrawLine(LineBand3C1, 883, frameY + 68, 975, frameY + 68);
 			// Link from the panel 1 frame out to the left. A threshold of 18 means counter values
 			// 0 to 17 draw blue. Negative values also draw blue, because only < 18 is tested.
 			if (S1Counter < 18) {
@@ -116,24 +116,23 @@ namespace Graphic {
 			g.DrawLine(LineBand1C1, 687, 147, 741, 147);
 			g.DrawLine(LineBand2C1, 687, 146, 741, 146);
 			g.DrawLine(LineBand3C1, 687, 145, 741, 145);
-			// Panel 2 frame, which is the panel 1 frame shifted down 76 px (y 200 to 270). The "+
-			// 0" terms add nothing.
-			g.DrawLine(LineBand3C2, 882, a + 1 + 0 + 76, 882, a + 2 + 0 + 76);
-			g.DrawLine(LineBand1C2, 881, a + 1 + 0 + 76, 881, a + 2 + 0 + 76);
-			g.DrawLine(LineBand3C2, 976, a + 68 + 0 + 76, 976, a + 69 + 0 + 76);
-			g.DrawLine(LineBand1C2, 977, a + 68 + 0 + 76, 977, a + 69 + 0 + 76);
-			g.DrawLine(LineBand1C2, 882, a + 0 + 76, 976, a + 0 + 76);
-			g.DrawLine(LineBand1C2, 883, a + 3 + 0 + 76, 883, a + 67 + 0 + 76);
-			g.DrawLine(LineBand1C2, 975, a + 3 + 0 + 76, 975, a + 67 + 0 + 76);
-			g.DrawLine(LineBand1C2, 882, a + 70 + 0 + 76, 976, a + 70 + 0 + 76);
-			g.DrawLine(LineBand2C2, 883, a + 1 + 0 + 76, 975, a + 1 + 0 + 76);
-			g.DrawLine(LineBand2C2, 882, a + 2 + 0 + 76, 882, a + 68 + 0 + 76);
-			g.DrawLine(LineBand2C2, 976, a + 2 + 0 + 76, 976, a + 68 + 0 + 76);
-			g.DrawLine(LineBand2C2, 883, a + 69 + 0 + 76, 975, a + 69 + 0 + 76);
-			g.DrawLine(LineBand3C2, 883, a + 2 + 0 + 76, 975, a + 2 + 0 + 76);
-			g.DrawLine(LineBand3C2, 881, a + 2 + 0 + 76, 881, a + 68 + 0 + 76);
-			g.DrawLine(LineBand3C2, 977, a + 2 + 0 + 76, 977, a + 68 + 0 + 76);
-			g.DrawLine(LineBand3C2, 883, a + 68 + 0 + 76, 975, a + 68 + 0 + 76);
+			// Panel 2 frame, which is the panel 1 frame shifted down 76 px (y 200 to 270).
+			g.DrawLine(LineBand3C2, 882, frameY + 1 + 76, 882, frameY + 2 + 76);
+			g.DrawLine(LineBand1C2, 881, frameY + 1 + 76, 881, frameY + 2 + 76);
+			g.DrawLine(LineBand3C2, 976, frameY + 68 + 76, 976, frameY + 69 + 76);
+			g.DrawLine(LineBand1C2, 977, frameY + 68 + 76, 977, frameY + 69 + 76);
+			g.DrawLine(LineBand1C2, 882, frameY + 76, 976, frameY + 76);
+			g.DrawLine(LineBand1C2, 883, frameY + 3 + 76, 883, frameY + 67 + 76);
+			g.DrawLine(LineBand1C2, 975, frameY + 3 + 76, 975, frameY + 67 + 76);
+			g.DrawLine(LineBand1C2, 882, frameY + 70 + 76, 976, frameY + 70 + 76);
+			g.DrawLine(LineBand2C2, 883, frameY + 1 + 76, 975, frameY + 1 + 76);
+			g.DrawLine(LineBand2C2, 882, frameY + 2 + 76, 882, frameY + 68 + 76);
+			g.DrawLine(LineBand2C2, 976, frameY + 2 + 76, 976, frameY + 68 + 76);
+			g.DrawLine(LineBand2C2, 883, frameY + 69 + 76, 975, frameY + 69 + 76);
+			g.DrawLine(LineBand3C2, 883, frameY + 2 + 76, 975, frameY + 2 + 76);
+			g.DrawLine(LineBand3C2, 881, frameY + 2 + 76, 881, frameY + 68 + 76);
+			g.DrawLine(LineBand3C2, 977, frameY + 2 + 76, 977, frameY + 68 + 76);
+			g.DrawLine(LineBand3C2, 883, frameY + 68 + 76, 975, frameY + 68 + 76);
 			// Link from panel 2 down and to the left. Fifty-one copies step (-1,+1) from (821,234)
 			// to (771,284), and the end piece is placed at (764,285).
 			if (S2Counter < 18) {
@@ -249,22 +248,22 @@ namespace Graphic {
 			g.DrawLine(LineBand2C2, 822, 235, 880, 235);
 			g.DrawLine(LineBand3C2, 822, 236, 880, 236);
 			// Panel 3 frame, offset 152 (y 276 to 346).
-			g.DrawLine(LineBand3C3, 882, a + 1 + 0 + 152, 882, a + 2 + 0 + 152);
-			g.DrawLine(LineBand1C3, 881, a + 1 + 0 + 152, 881, a + 2 + 0 + 152);
-			g.DrawLine(LineBand3C3, 976, a + 68 + 0 + 152, 976, a + 69 + 0 + 152);
-			g.DrawLine(LineBand1C3, 977, a + 68 + 0 + 152, 977, a + 69 + 0 + 152);
-			g.DrawLine(LineBand1C3, 882, a + 0 + 152, 976, a + 0 + 152);
-			g.DrawLine(LineBand1C3, 883, a + 3 + 0 + 152, 883, a + 67 + 0 + 152);
-			g.DrawLine(LineBand1C3, 975, a + 3 + 0 + 152, 975, a + 67 + 0 + 152);
-			g.DrawLine(LineBand1C3, 882, a + 70 + 0 + 152, 976, a + 70 + 0 + 152);
-			g.DrawLine(LineBand2C3, 883, a + 1 + 0 + 152, 975, a + 1 + 0 + 152);
-			g.DrawLine(LineBand2C3, 882, a + 2 + 0 + 152, 882, a + 68 + 0 + 152);
-			g.DrawLine(LineBand2C3, 976, a + 2 + 0 + 152, 976, a + 68 + 0 + 152);
-			g.DrawLine(LineBand2C3, 883, a + 69 + 0 + 152, 975, a + 69 + 0 + 152);
-			g.DrawLine(LineBand3C3, 883, a + 2 + 0 + 152, 975, a + 2 + 0 + 152);
-			g.DrawLine(LineBand3C3, 881, a + 2 + 0 + 152, 881, a + 68 + 0 + 152);
-			g.DrawLine(LineBand3C3, 977, a + 2 + 0 + 152, 977, a + 68 + 0 + 152);
-			g.DrawLine(LineBand3C3, 883, a + 68 + 0 + 152, 975, a + 68 + 0 + 152);
+			g.DrawLine(LineBand3C3, 882, frameY + 1 + 152, 882, frameY + 2 + 152);
+			g.DrawLine(LineBand1C3, 881, frameY + 1 + 152, 881, frameY + 2 + 152);
+			g.DrawLine(LineBand3C3, 976, frameY + 68 + 152, 976, frameY + 69 + 152);
+			g.DrawLine(LineBand1C3, 977, frameY + 68 + 152, 977, frameY + 69 + 152);
+			g.DrawLine(LineBand1C3, 882, frameY + 152, 976, frameY + 152);
+			g.DrawLine(LineBand1C3, 883, frameY + 3 + 152, 883, frameY + 67 + 152);
+			g.DrawLine(LineBand1C3, 975, frameY + 3 + 152, 975, frameY + 67 + 152);
+			g.DrawLine(LineBand1C3, 882, frameY + 70 + 152, 976, frameY + 70 + 152);
+			g.DrawLine(LineBand2C3, 883, frameY + 1 + 152, 975, frameY + 1 + 152);
+			g.DrawLine(LineBand2C3, 882, frameY + 2 + 152, 882, frameY + 68 + 152);
+			g.DrawLine(LineBand2C3, 976, frameY + 2 + 152, 976, frameY + 68 + 152);
+			g.DrawLine(LineBand2C3, 883, frameY + 69 + 152, 975, frameY + 69 + 152);
+			g.DrawLine(LineBand3C3, 883, frameY + 2 + 152, 975, frameY + 2 + 152);
+			g.DrawLine(LineBand3C3, 881, frameY + 2 + 152, 881, frameY + 68 + 152);
+			g.DrawLine(LineBand3C3, 977, frameY + 2 + 152, 977, frameY + 68 + 152);
+			g.DrawLine(LineBand3C3, 883, frameY + 68 + 152, 975, frameY + 68 + 152);
 			// Link from panel 3. Fifty-five copies step (-1,+3), forming a steeper line from
 			// (828,306) to (775,465).
 			if (S3Counter < 18) {
@@ -396,22 +395,22 @@ namespace Graphic {
 			g.FillRectangle(blackBrush, 773, 472, 3, 6);
 			// Panel 4 frame, offset 227 (y 351 to 421). This offset is 75 rather than 76 above the
 			// previous one.
-			g.DrawLine(LineBand3C4, 882, a + 1 + 0 + 227, 882, a + 2 + 0 + 227);
-			g.DrawLine(LineBand1C4, 881, a + 1 + 0 + 227, 881, a + 2 + 0 + 227);
-			g.DrawLine(LineBand3C4, 976, a + 68 + 0 + 227, 976, a + 69 + 0 + 227);
-			g.DrawLine(LineBand1C4, 977, a + 68 + 0 + 227, 977, a + 69 + 0 + 227);
-			g.DrawLine(LineBand1C4, 882, a + 0 + 227, 976, a + 0 + 227);
-			g.DrawLine(LineBand1C4, 883, a + 3 + 0 + 227, 883, a + 67 + 0 + 227);
-			g.DrawLine(LineBand1C4, 975, a + 3 + 0 + 227, 975, a + 67 + 0 + 227);
-			g.DrawLine(LineBand1C4, 882, a + 70 + 0 + 227, 976, a + 70 + 0 + 227);
-			g.DrawLine(LineBand2C4, 883, a + 1 + 0 + 227, 975, a + 1 + 0 + 227);
-			g.DrawLine(LineBand2C4, 882, a + 2 + 0 + 227, 882, a + 68 + 0 + 227);
-			g.DrawLine(LineBand2C4, 976, a + 2 + 0 + 227, 976, a + 68 + 0 + 227);
-			g.DrawLine(LineBand2C4, 883, a + 69 + 0 + 227, 975, a + 69 + 0 + 227);
-			g.DrawLine(LineBand3C4, 883, a + 2 + 0 + 227, 975, a + 2 + 0 + 227);
-			g.DrawLine(LineBand3C4, 881, a + 2 + 0 + 227, 881, a + 68 + 0 + 227);
-			g.DrawLine(LineBand3C4, 977, a + 2 + 0 + 227, 977, a + 68 + 0 + 227);
-			g.DrawLine(LineBand3C4, 883, a + 68 + 0 + 227, 975, a + 68 + 0 + 227);
+			g.DrawLine(LineBand3C4, 882, frameY + 1 + 227, 882, frameY + 2 + 227);
+			g.DrawLine(LineBand1C4, 881, frameY + 1 + 227, 881, frameY + 2 + 227);
+			g.DrawLine(LineBand3C4, 976, frameY + 68 + 227, 976, frameY + 69 + 227);
+			g.DrawLine(LineBand1C4, 977, frameY + 68 + 227, 977, frameY + 69 + 227);
+			g.DrawLine(LineBand1C4, 882, frameY + 227, 976, frameY + 227);
+			g.DrawLine(LineBand1C4, 883, frameY + 3 + 227, 883, frameY + 67 + 227);
+			g.DrawLine(LineBand1C4, 975, frameY + 3 + 227, 975, frameY + 67 + 227);
+			g.DrawLine(LineBand1C4, 882, frameY + 70 + 227, 976, frameY + 70 + 227);
+			g.DrawLine(LineBand2C4, 883, frameY + 1 + 227, 975, frameY + 1 + 227);
+			g.DrawLine(LineBand2C4, 882, frameY + 2 + 227, 882, frameY + 68 + 227);
+			g.DrawLine(LineBand2C4, 976, frameY + 2 + 227, 976, frameY + 68 + 227);
+			g.DrawLine(LineBand2C4, 883, frameY + 69 + 227, 975, frameY + 69 + 227);
+			g.DrawLine(LineBand3C4, 883, frameY + 2 + 227, 975, frameY + 2 + 227);
+			g.DrawLine(LineBand3C4, 881, frameY + 2 + 227, 881, frameY + 68 + 227);
+			g.DrawLine(LineBand3C4, 977, frameY + 2 + 227, 977, frameY + 68 + 227);
+			g.DrawLine(LineBand3C4, 883, frameY + 68 + 227, 975, frameY + 68 + 227);
 			// Stub from the panel 4 right edge (x 977) to the vertical riser at x 999. It is
 			// redrawn from x 980 further down once the diagonal images have been placed.
 			g.DrawLine(LineBand1C4, 977, 385, 999, 385);
@@ -582,22 +581,22 @@ namespace Graphic {
 				g.DrawImage(this.CLR45, 233, 132);
 			}
 			// Panel 5 frame, offset 303 (y 427 to 497).
-			g.DrawLine(LineBand3C5, 882, a + 1 + 0 + 303, 882, a + 2 + 0 + 303);
-			g.DrawLine(LineBand1C5, 881, a + 1 + 0 + 303, 881, a + 2 + 0 + 303);
-			g.DrawLine(LineBand3C5, 976, a + 68 + 0 + 303, 976, a + 69 + 0 + 303);
-			g.DrawLine(LineBand1C5, 977, a + 68 + 0 + 303, 977, a + 69 + 0 + 303);
-			g.DrawLine(LineBand1C5, 882, a + 0 + 303, 976, a + 0 + 303);
-			g.DrawLine(LineBand1C5, 883, a + 3 + 0 + 303, 883, a + 67 + 0 + 303);
-			g.DrawLine(LineBand1C5, 975, a + 3 + 0 + 303, 975, a + 67 + 0 + 303);
-			g.DrawLine(LineBand1C5, 882, a + 70 + 0 + 303, 976, a + 70 + 0 + 303);
-			g.DrawLine(LineBand2C5, 883, a + 1 + 0 + 303, 975, a + 1 + 0 + 303);
-			g.DrawLine(LineBand2C5, 882, a + 2 + 0 + 303, 882, a + 68 + 0 + 303);
-			g.DrawLine(LineBand2C5, 976, a + 2 + 0 + 303, 976, a + 68 + 0 + 303);
-			g.DrawLine(LineBand2C5, 883, a + 69 + 0 + 303, 975, a + 69 + 0 + 303);
-			g.DrawLine(LineBand3C5, 883, a + 2 + 0 + 303, 975, a + 2 + 0 + 303);
-			g.DrawLine(LineBand3C5, 881, a + 2 + 0 + 303, 881, a + 68 + 0 + 303);
-			g.DrawLine(LineBand3C5, 977, a + 2 + 0 + 303, 977, a + 68 + 0 + 303);
-			g.DrawLine(LineBand3C5, 883, a + 68 + 0 + 303, 975, a + 68 + 0 + 303);
+			g.DrawLine(LineBand3C5, 882, frameY + 1 + 303, 882, frameY + 2 + 303);
+			g.DrawLine(LineBand1C5, 881, frameY + 1 + 303, 881, frameY + 2 + 303);
+			g.DrawLine(LineBand3C5, 976, frameY + 68 + 303, 976, frameY + 69 + 303);
+			g.DrawLine(LineBand1C5, 977, frameY + 68 + 303, 977, frameY + 69 + 303);
+			g.DrawLine(LineBand1C5, 882, frameY + 303, 976, frameY + 303);
+			g.DrawLine(LineBand1C5, 883, frameY + 3 + 303, 883, frameY + 67 + 303);
+			g.DrawLine(LineBand1C5, 975, frameY + 3 + 303, 975, frameY + 67 + 303);
+			g.DrawLine(LineBand1C5, 882, frameY + 70 + 303, 976, frameY + 70 + 303);
+			g.DrawLine(LineBand2C5, 883, frameY + 1 + 303, 975, frameY + 1 + 303);
+			g.DrawLine(LineBand2C5, 882, frameY + 2 + 303, 882, frameY + 68 + 303);
+			g.DrawLine(LineBand2C5, 976, frameY + 2 + 303, 976, frameY + 68 + 303);
+			g.DrawLine(LineBand2C5, 883, frameY + 69 + 303, 975, frameY + 69 + 303);
+			g.DrawLine(LineBand3C5, 883, frameY + 2 + 303, 975, frameY + 2 + 303);
+			g.DrawLine(LineBand3C5, 881, frameY + 2 + 303, 881, frameY + 68 + 303);
+			g.DrawLine(LineBand3C5, 977, frameY + 2 + 303, 977, frameY + 68 + 303);
+			g.DrawLine(LineBand3C5, 883, frameY + 68 + 303, 975, frameY + 68 + 303);
 			// Stub from panel 5 to the riser at x 994 to 996. This riser is inside panel 4's riser
 			// at 1000 to 1002, so the two pipes do not touch.
 			g.DrawLine(LineBand1C5, 978, 461, 994, 461);
@@ -623,22 +622,22 @@ namespace Graphic {
 			g.DrawLine(LineBand2C5, 234, 289, 263, 289);
 			g.DrawLine(LineBand3C5, 235, 290, 263, 290);
 			// Panel 6 frame, offset 379 (y 503 to 573). No link is drawn from it here.
-			g.DrawLine(LineBand3C6, 882, a + 1 + 0 + 379, 882, a + 2 + 0 + 379);
-			g.DrawLine(LineBand1C6, 881, a + 1 + 0 + 379, 881, a + 2 + 0 + 379);
-			g.DrawLine(LineBand3C6, 976, a + 68 + 0 + 379, 976, a + 69 + 0 + 379);
-			g.DrawLine(LineBand1C6, 977, a + 68 + 0 + 379, 977, a + 69 + 0 + 379);
-			g.DrawLine(LineBand1C6, 882, a + 0 + 379, 976, a + 0 + 379);
-			g.DrawLine(LineBand1C6, 883, a + 3 + 0 + 379, 883, a + 67 + 0 + 379);
-			g.DrawLine(LineBand1C6, 975, a + 3 + 0 + 379, 975, a + 67 + 0 + 379);
-			g.DrawLine(LineBand1C6, 882, a + 70 + 0 + 379, 976, a + 70 + 0 + 379);
-			g.DrawLine(LineBand2C6, 883, a + 1 + 0 + 379, 975, a + 1 + 0 + 379);
-			g.DrawLine(LineBand2C6, 882, a + 2 + 0 + 379, 882, a + 68 + 0 + 379);
-			g.DrawLine(LineBand2C6, 976, a + 2 + 0 + 379, 976, a + 68 + 0 + 379);
-			g.DrawLine(LineBand2C6, 883, a + 69 + 0 + 379, 975, a + 69 + 0 + 379);
-			g.DrawLine(LineBand3C6, 883, a + 2 + 0 + 379, 975, a + 2 + 0 + 379);
-			g.DrawLine(LineBand3C6, 881, a + 2 + 0 + 379, 881, a + 68 + 0 + 379);
-			g.DrawLine(LineBand3C6, 977, a + 2 + 0 + 379, 977, a + 68 + 0 + 379);
-			g.DrawLine(LineBand3C6, 883, a + 68 + 0 + 379, 975, a + 68 + 0 + 379);
+			g.DrawLine(LineBand3C6, 882, frameY + 1 + 379, 882, frameY + 2 + 379);
+			g.DrawLine(LineBand1C6, 881, frameY + 1 + 379, 881, frameY + 2 + 379);
+			g.DrawLine(LineBand3C6, 976, frameY + 68 + 379, 976, frameY + 69 + 379);
+			g.DrawLine(LineBand1C6, 977, frameY + 68 + 379, 977, frameY + 69 + 379);
+			g.DrawLine(LineBand1C6, 882, frameY + 379, 976, frameY + 379);
+			g.DrawLine(LineBand1C6, 883, frameY + 3 + 379, 883, frameY + 67 + 379);
+			g.DrawLine(LineBand1C6, 975, frameY + 3 + 379, 975, frameY + 67 + 379);
+			g.DrawLine(LineBand1C6, 882, frameY + 70 + 379, 976, frameY + 70 + 379);
+			g.DrawLine(LineBand2C6, 883, frameY + 1 + 379, 975, frameY + 1 + 379);
+			g.DrawLine(LineBand2C6, 882, frameY + 2 + 379, 882, frameY + 68 + 379);
+			g.DrawLine(LineBand2C6, 976, frameY + 2 + 379, 976, frameY + 68 + 379);
+			g.DrawLine(LineBand2C6, 883, frameY + 69 + 379, 975, frameY + 69 + 379);
+			g.DrawLine(LineBand3C6, 883, frameY + 2 + 379, 975, frameY + 2 + 379);
+			g.DrawLine(LineBand3C6, 881, frameY + 2 + 379, 881, frameY + 68 + 379);
+			g.DrawLine(LineBand3C6, 977, frameY + 2 + 379, 977, frameY + 68 + 379);
+			g.DrawLine(LineBand3C6, 883, frameY + 68 + 379, 975, frameY + 68 + 379);
 		}
 	}
 }
